@@ -103,7 +103,7 @@ namespace generik
 
 			Console.WriteLine("\tprise 50-x-500");
 			Console.WriteLine();
-			// Bounds are inclusive; this picks 73.2 and 100.2, skipping 48.2, 480.2 and 1048.2.
+			// Bounds are inclusive; this picks 73.2, 100.2 and 480.2, skipping 48.2 and 1048.2.
 			foreach (var item in list.getDVDbyPriseRange(50, 500))
 			{
 				item.Print();

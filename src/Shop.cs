@@ -46,12 +46,12 @@ namespace generik
 		/// <summary>
 		/// Exact, case-sensitive brand match; returns a fresh list, empty when nothing matches.
 		/// </summary>
-		public List<DVD> getDVDbyBrand(string count)
+		public List<DVD> getDVDbyBrand(string brand)
 		{
 			try
 			{
 				var dvdby = from d in dvdList
-							where d.Brand == count
+							where d.Brand == brand
 							select d;
 				return dvdby.ToList();
 			}
@@ -64,12 +64,12 @@ namespace generik
 		/// <summary>
 		/// Exact float equality, so a value like 73.2 only matches the identical stored float.
 		/// </summary>
-		public List<DVD> getDVDbyPrise(float count)
+		public List<DVD> getDVDbyPrise(float prise)
 		{
 			try
 			{
 				var dvdby = from d in dvdList
-							where d.Prise==count
+							where d.Prise==prise
 							select d;
 				
 				return dvdby.ToList();

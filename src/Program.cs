@@ -12,7 +12,7 @@ namespace generik
 		/// </summary>
 		static void Main(string[] args)
 		{
-			Shop list = new Shop();
+			Shop shop = new Shop();
 
 			DVD d = new DVD();
 			d.Brand = "lg";
@@ -22,7 +22,7 @@ namespace generik
 			d.Name = "lol";
 			d.Number = 12;
 			d.Prise = 73.2f;
-			list.listAdd(d);
+			shop.listAdd(d);
 
 
 			// A new instance is needed per entry; reusing d would add the same object five times.
@@ -34,7 +34,7 @@ namespace generik
 			d.Name = "lol";
 			d.Number = 12;
 			d.Prise = 100.2f;
-			list.listAdd(d);
+			shop.listAdd(d);
 
 
 			d = new DVD();
@@ -45,7 +45,7 @@ namespace generik
 			d.Name = "lol";
 			d.Number = 12;
 			d.Prise = 48.2f;
-			list.listAdd(d);
+			shop.listAdd(d);
 
 
 
@@ -57,7 +57,7 @@ namespace generik
 			d.Name = "lol";
 			d.Number = 12;
 			d.Prise = 480.2f;
-			list.listAdd(d);
+			shop.listAdd(d);
 
 
 			d = new DVD();
@@ -68,9 +68,9 @@ namespace generik
 			d.Name = "lol";
 			d.Number = 12;
 			d.Prise = 1048.2f;
-			list.listAdd(d);
+			shop.listAdd(d);
 
-			List<DVD> listAny = list.GetDvds();
+			List<DVD> listAny = shop.GetDvds();
 
 
 			Console.WriteLine("\tall");
@@ -86,13 +86,13 @@ namespace generik
 
 			Console.WriteLine("\tlg");
 			Console.WriteLine();
-			foreach (var item in list.getDVDbyBrand("lg"))
+			foreach (var item in shop.getDVDbyBrand("lg"))
 			{
 				item.Print();
 				Console.WriteLine();
 			}
 			// Filters again for the total; the earlier loop's list is not kept.
-			var lgList = list.getDVDbyBrand("lg");
+			var lgList = shop.getDVDbyBrand("lg");
 			// Sums the two "lg" prices, 73.2 + 48.2, giving about 121.4 with float rounding.
 			float prise = lgList.Sum(dvd => dvd.Prise);
 			Console.WriteLine("prise={0}", prise);
@@ -104,7 +104,7 @@ namespace generik
 			Console.WriteLine("\tprise 50-x-500");
 			Console.WriteLine();
 			// Bounds are inclusive; this picks 73.2, 100.2 and 480.2, skipping 48.2 and 1048.2.
-			foreach (var item in list.getDVDbyPriseRange(50, 500))
+			foreach (var item in shop.getDVDbyPriseRange(50, 500))
 			{
 				item.Print();
 				Console.WriteLine();
@@ -114,7 +114,7 @@ namespace generik
 
 			Console.WriteLine("\t''list brand");
 			Console.WriteLine();
-			List<DVD> listAy = list.GetDvds();
+			List<DVD> listAy = shop.GetDvds();
 
 			// Distinct keeps first-seen order here: lg, asus, ds.
 			IEnumerable<string> BrandList = listAy.Select(dvd => dvd.Brand).Distinct();
@@ -131,7 +131,7 @@ namespace generik
 
 			Console.WriteLine("\t''list brand");
 			Console.WriteLine();
-			List<DVD> List = list.GetDvds();
+			List<DVD> List = shop.GetDvds();
 			IEqualityComparer<DVD> comparer = new DVDBrandComparer();
 
 			// With the brand comparer the first drive of each brand survives, so "ff123", "f523"

@@ -70,12 +70,11 @@ namespace generik
 			d.Prise = 1048.2f;
 			shop.listAdd(d);
 
-			List<DVD> listAny = shop.GetDvds();
 
 
 			Console.WriteLine("\tall");
 			Console.WriteLine();
-			foreach (var item in listAny)
+			foreach (var item in shop.GetDvds())
 			{
 				item.Print();
 				Console.WriteLine();
@@ -114,10 +113,9 @@ namespace generik
 
 			Console.WriteLine("\t''list brand");
 			Console.WriteLine();
-			List<DVD> listAy = shop.GetDvds();
 
 			// Distinct keeps first-seen order here: lg, asus, ds.
-			IEnumerable<string> BrandList = listAy.Select(dvd => dvd.Brand).Distinct();
+			IEnumerable<string> BrandList = shop.GetDvds().Select(dvd => dvd.Brand).Distinct();
 
 			foreach (var item in BrandList.ToList())
 			{
@@ -131,12 +129,11 @@ namespace generik
 
 			Console.WriteLine("\t''list brand");
 			Console.WriteLine();
-			List<DVD> List = shop.GetDvds();
 			IEqualityComparer<DVD> comparer = new DVDBrandComparer();
 
 			// With the brand comparer the first drive of each brand survives, so "ff123", "f523"
 			// and the first "f3" print.
-			IEnumerable<DVD> DVDList = List.Select(dvd=>dvd).Distinct(comparer);
+			IEnumerable<DVD> DVDList = shop.GetDvds().Distinct(comparer);
 
 			foreach (var item in DVDList.ToList())
 			{
